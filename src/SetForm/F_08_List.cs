@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using 餐饮服务食品安全处罚文书制作与管理系统.GuanLiForm;
 using 餐饮服务食品安全处罚文书制作与管理系统.PerForm;
 using 餐饮服务食品安全处罚文书制作与管理系统.Class;
 

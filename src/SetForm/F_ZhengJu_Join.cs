@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Excel=Microsoft.Office.Interop.Excel;
 
 namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
 {
