@@ -28,6 +28,15 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.全选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.复制ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.剪切ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.粘贴ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.餐饮服务监管网ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gbox_chaozuo = new System.Windows.Forms.GroupBox();
             this.Sut_Prt = new System.Windows.Forms.Button();
             this.btn_CheXiao = new System.Windows.Forms.Button();
@@ -68,6 +77,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             this.gbox_chaozuo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.HangJianJu)).BeginInit();
             this.gBox.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // gbox_chaozuo
@@ -306,6 +316,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // S_4
             // 
             this.S_4.AcceptsReturn = true;
+            this.S_4.ContextMenuStrip = this.contextMenuStrip1;
             this.S_4.Location = new System.Drawing.Point(80, 110);
             this.S_4.Name = "S_4";
             this.S_4.Size = new System.Drawing.Size(488, 21);
@@ -334,6 +345,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // S_3
             // 
             this.S_3.AcceptsReturn = true;
+            this.S_3.ContextMenuStrip = this.contextMenuStrip1;
             this.S_3.Location = new System.Drawing.Point(79, 86);
             this.S_3.Name = "S_3";
             this.S_3.Size = new System.Drawing.Size(488, 21);
@@ -361,6 +373,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // S_1
             // 
             this.S_1.AcceptsTab = true;
+            this.S_1.ContextMenuStrip = this.contextMenuStrip1;
             this.S_1.Location = new System.Drawing.Point(80, 38);
             this.S_1.Name = "S_1";
             this.S_1.Size = new System.Drawing.Size(488, 21);
@@ -399,6 +412,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // 
             this.S_2.AcceptsReturn = true;
             this.S_2.AcceptsTab = true;
+            this.S_2.ContextMenuStrip = this.contextMenuStrip1;
             this.S_2.Location = new System.Drawing.Point(80, 62);
             this.S_2.Name = "S_2";
             this.S_2.Size = new System.Drawing.Size(488, 21);
@@ -439,6 +453,64 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             this.label13.Size = new System.Drawing.Size(11, 12);
             this.label13.TabIndex = 85;
             this.label13.Text = "*";
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.全选ToolStripMenuItem,
+            this.toolStripSeparator1,
+            this.复制ToolStripMenuItem,
+            this.剪切ToolStripMenuItem,
+            this.粘贴ToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.餐饮服务监管网ToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(161, 126);
+            // 
+            // 全选ToolStripMenuItem
+            // 
+            this.全选ToolStripMenuItem.Name = "全选ToolStripMenuItem";
+            this.全选ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.全选ToolStripMenuItem.Text = "全选";
+            this.全选ToolStripMenuItem.Click += new System.EventHandler(this.全选ToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(157, 6);
+            // 
+            // 复制ToolStripMenuItem
+            // 
+            this.复制ToolStripMenuItem.Name = "复制ToolStripMenuItem";
+            this.复制ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.复制ToolStripMenuItem.Text = "复制";
+            this.复制ToolStripMenuItem.Click += new System.EventHandler(this.复制ToolStripMenuItem_Click);
+            // 
+            // 剪切ToolStripMenuItem
+            // 
+            this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
+            this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.剪切ToolStripMenuItem.Text = "剪切";
+            this.剪切ToolStripMenuItem.Click += new System.EventHandler(this.剪切ToolStripMenuItem_Click);
+            // 
+            // 粘贴ToolStripMenuItem
+            // 
+            this.粘贴ToolStripMenuItem.Name = "粘贴ToolStripMenuItem";
+            this.粘贴ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.粘贴ToolStripMenuItem.Text = "粘贴";
+            this.粘贴ToolStripMenuItem.Click += new System.EventHandler(this.粘贴ToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(157, 6);
+            // 
+            // 餐饮服务监管网ToolStripMenuItem
+            // 
+            this.餐饮服务监管网ToolStripMenuItem.Name = "餐饮服务监管网ToolStripMenuItem";
+            this.餐饮服务监管网ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.餐饮服务监管网ToolStripMenuItem.Text = "餐饮服务监管网";
+            this.餐饮服务监管网ToolStripMenuItem.Click += new System.EventHandler(this.餐饮服务监管网ToolStripMenuItem_Click);
             // 
             // txt_ShiBieHao
             // 
@@ -484,6 +556,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             ((System.ComponentModel.ISupportInitialize)(this.HangJianJu)).EndInit();
             this.gBox.ResumeLayout(false);
             this.gBox.PerformLayout();
+            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -527,5 +600,13 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         private System.Windows.Forms.DateTimePicker S_0_2;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
+        public System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 全选ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem 复制ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 剪切ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 粘贴ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem 餐饮服务监管网ToolStripMenuItem;
     }
 }

@@ -76,7 +76,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                 }
                 // S_0 holds the year and the sequence as one string. For "20230012", the picker
                 // gets the year and the remaining text "0012" goes to S_0_3.
-                S_0_2.Text = S_0.Text.Substring(0, 4) + "年";
+                S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1);
                 S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
             }
             else

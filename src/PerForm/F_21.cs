@@ -65,7 +65,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                 // BianHao is a four-digit year followed by the serial. For example, "20230012"
                 // shows 2023 in the picker and "0012" as the serial. It needs at least four
                 // characters.
-                S_0_2.Text = S_0.Text.Substring(0, 4) + "年"; S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
+                S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1); S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
             }
             else if (this.Text.Split('-')[1].Trim() == "新增")
             {
