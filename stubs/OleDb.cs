@@ -138,13 +138,9 @@ namespace System.Data.OleDb
                 names[i] = reader.GetName(i);
             while (reader.Read())
             {
+                // Mono.Data.Sqlite gives BIT columns as bool.
                 object[] row = new object[names.Length];
                 reader.GetValues(row);
-                for (int i = 0; i < row.Length; i++)
-                {
-                    if (row[i] != DBNull.Value && string.Equals(reader.GetDataTypeName(i), "BIT", StringComparison.OrdinalIgnoreCase))
-                        row[i] = Convert.ToBoolean(row[i]);
-                }
                 rows.Add(row);
             }
         }
