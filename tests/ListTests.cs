@@ -45,7 +45,7 @@ namespace Tests
                         Type(f, add);
                         Ui.Click(f, "Sut_Save");
                         Assert.Equal("添加成功！", ui.Messages.Last());
-                        Assert.Equal(1, List(list).Items.Count);
+                        Assert.Single(List(list).Items);
                         Type(f, edit);
                         Ui.Click(f, "Sut_Save");
                         Assert.Equal("修改成功！", ui.Messages.Last());
@@ -61,7 +61,7 @@ namespace Tests
                     });
                     List(list).Items[0].Selected = true;
                     Ui.Raise(list, "mylistView_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-                    Assert.Equal(1, List(list).Items.Count);
+                    Assert.Single(List(list).Items);
                     Assert.Equal(edit.Split('=')[1] + "2", List(list).Items[0].SubItems[column].Text);
                 });
                 Ui.Click(main, button);
@@ -71,7 +71,7 @@ namespace Tests
 
                 // Without records, closing the list clears the flag.
                 ui.Db.ins_upd_delDB("update " + table + " set AnJianID='other'");
-                ui.On(listType, list => Assert.Equal(0, List(list).Items.Count));
+                ui.On(listType, list => Assert.Empty(List(list).Items));
                 Ui.Click(main, button);
                 Assert.Equal("0", ui.Flag(main, flag));
                 Assert.DoesNotContain(title, Ui.Get<ListBox>(main, "lst_WenShu").Items.Cast<string>());
