@@ -21,7 +21,6 @@ namespace Tests
     {
         public readonly List<string> Messages = new List<string>();
         public readonly MyAcessClass Db = new MyAcessClass();
-        public DialogResult Answer = DialogResult.OK;
         private readonly Dictionary<Type, Queue<Action<Form>>> handlers = new Dictionary<Type, Queue<Action<Form>>>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly List<Exception> errors = new List<Exception>();
@@ -68,7 +67,7 @@ namespace Tests
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = Answer;
+                    f.DialogResult = DialogResult.OK;
                 }
                 else if (handlers.ContainsKey(f.GetType()) && handlers[f.GetType()].Count > 0)
                 {
