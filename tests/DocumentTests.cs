@@ -228,6 +228,21 @@ namespace Tests
                 ui.Db.ins_upd_delDB("insert into " + doc.Table + " (AnJianID,BianHao) values ('" + other + "','" + Year + "0005')");
                 ui.On(doc.Form, f => Assert.Equal("0006", Text(f, "S_0_3")));
                 Ui.Click(main, button);
+
+                // Numbering reads four digits after the year: a short serial is stored padded, and
+                // a serial equal to the year reloads whole.
+                ui.On(doc.Form, f =>
+                {
+                    doc.Fill(f);
+                    Ui.Get<Control>(f, "S_0_3").Text = "7";
+                    Ui.Click(f, "Sut_Save");
+                    Assert.Equal(Year + "0007", ui.Db.ExecuteScalar("select BianHao from " + doc.Table + " where AnJianID='" + ui.CaseId(main) + "'"));
+                    Ui.Get<Control>(f, "S_0_3").Text = Year;
+                    Ui.Click(f, "Sut_Save");
+                });
+                Ui.Click(main, button);
+                ui.On(doc.Form, f => Assert.Equal(Year, Text(f, "S_0_3")));
+                Ui.Click(main, button);
             }
         }
 
@@ -244,9 +259,12 @@ namespace Tests
                 ui.On(doc.Form, f =>
                 {
                     doc.Fill(f);
-                    Ui.Get<Control>(f, "S_0_3").Text = "00a1";
-                    Ui.Click(f, "Sut_Save");
-                    Assert.Equal("编号必须是数字！", ui.Messages.Last());
+                    foreach (string serial in new[] { "00a1", "" })
+                    {
+                        Ui.Get<Control>(f, "S_0_3").Text = serial;
+                        Ui.Click(f, "Sut_Save");
+                        Assert.Equal("编号必须是数字！", ui.Messages.Last());
+                    }
                     Ui.Get<Control>(f, "S_0_3").Text = "0001";
                     Ui.Get<Control>(f, "S_1").Text = " ";
                     Ui.Click(f, "Sut_Save");

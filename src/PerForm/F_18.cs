@@ -74,10 +74,11 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                         HangJianJu.Text = objReader[8].ToString();//行间距
                     }
                 }
+                objReader.Dispose();
                 // S_0 holds the year and the sequence as one string. For "20230012", the picker
-                // gets the year and the remaining text "0012" goes to S_0_3.
+                // gets the year and the text after it, "0012", goes to S_0_3.
                 S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1);
-                S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
+                S_0_3.Text = S_0.Text.Substring(4);
             }
             else
             {
@@ -120,6 +121,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                     {
                         S_0_3.Text = "0001";
                     }
+                    objReader.Dispose();
                 }
             }
         }
@@ -161,12 +163,12 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         //保存事件
         private void Sut_Save_Click(object sender, EventArgs e)
         {
-            // Sequence must be digits only; an empty box also passes this check.
-            if (Regex.Replace(S_0_3.Text.Trim(), "[0-9]", "").Length == 0)
+            // Sequence must be given, in digits only.
+            if (S_0_3.Text.Trim() != "" && Regex.Replace(S_0_3.Text.Trim(), "[0-9]", "").Length == 0)
             {
-                // Stored number is the year text followed by the digits, e.g. "2023" + "0008" =
-                // "20230008".
-                S_0.Text = S_0_2.Text + S_0_3.Text.Trim();
+                // Stored number is the year text followed by the digits padded to four, e.g.
+                // "2023" + "8" = "20230008".
+                S_0.Text = S_0_2.Text + S_0_3.Text.Trim().PadLeft(4, '0');
 
                 if (S_0.Text.Trim() != "" && S_1.Text.Trim() != "" && S_2.Text.Trim() != "" && S_3.Text.Trim() != "" && S_4.Text.Trim() != "" && S_5.Text.Trim() != ""   )
                 {

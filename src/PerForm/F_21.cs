@@ -62,10 +62,11 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                         HangJianJu.Text = dr[10].ToString();
                     }
                 }
+                dr.Dispose();
                 // BianHao is a four-digit year followed by the serial. For example, "20230012"
                 // shows 2023 in the picker and "0012" as the serial. It needs at least four
                 // characters.
-                S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1); S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
+                S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1); S_0_3.Text = S_0.Text.Substring(4);
             }
             else if (this.Text.Split('-')[1].Trim() == "新增")
             {
@@ -91,6 +92,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                 {
                     S_0_3.Text = "0001";
                 }
+                dr.Dispose();
             }
         }
         private void F_21_FormClosed(object sender, FormClosedEventArgs e)
@@ -125,12 +127,12 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         }
         private void Sut_Save_Click(object sender, EventArgs e)
         {
-            // The serial may hold only the digits 0-9.
-            if (System.Text.RegularExpressions.Regex.Replace(S_0_3.Text.Trim(), @"[0-9]", "").Length == 0)
+            // The serial must be given and may hold only the digits 0-9.
+            if (S_0_3.Text.Trim() != "" && System.Text.RegularExpressions.Regex.Replace(S_0_3.Text.Trim(), @"[0-9]", "").Length == 0)
             {
-                // The picker shows only "yyyy", so the number is year plus serial, e.g. "2023" +
-                // "0042".
-                S_0.Text = S_0_2.Text + S_0_3.Text.Trim();
+                // The picker shows only "yyyy", so the number is year plus serial padded to four
+                // digits, e.g. "2023" + "42" = "20230042".
+                S_0.Text = S_0_2.Text + S_0_3.Text.Trim().PadLeft(4, '0');
                 if (S_0.Text.Trim() != "" && S_1.Text.Trim() != "" && S_2.Text.Trim() != "" && S_3.Text.Trim() != "" && S_4.Text.Trim() != ""
                     && S_5.Text.Trim() != "" && S_6.Text.Trim() != "" && S_7.Text.Trim() != "" && S_8.Text.Trim() != "")
                 {

@@ -50,8 +50,9 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                         HangJianJu.Text = readerN[8].ToString();
                     }
                 }
+                readerN.Dispose();
                 S_0_2.Value = new DateTime(Convert.ToInt32(S_0.Text.Substring(0, 4)), 1, 1);
-                S_0_3.Text = S_0.Text.Replace(S_0_2.Text, "");
+                S_0_3.Text = S_0.Text.Substring(4);
             }
             else if (this.Text.Split('-')[1].Trim() == "新增")
             {
@@ -74,6 +75,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                 {
                     S_0_3.Text = "0001";
                 }
+                readerN.Dispose();
             }
         }
 
@@ -130,9 +132,9 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         /// <param name="e"></param>
         private void Sut_Save_Click(object sender, EventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.Replace(S_0_3.Text.Trim(), "[0-9]", "").Length == 0)
+            if (S_0_3.Text.Trim() != "" && System.Text.RegularExpressions.Regex.Replace(S_0_3.Text.Trim(), "[0-9]", "").Length == 0)
             {
-                S_0.Text = S_0_2.Text + S_0_3.Text.Trim();
+                S_0.Text = S_0_2.Text + S_0_3.Text.Trim().PadLeft(4, '0');
 
                 if (S_0.Text.Trim() != "" && S_1.Text.Trim() != "" && S_2.Text.Trim() != "")
                 {
