@@ -221,7 +221,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         {
             // The reader appends rows without clearing, so callers that reload must clear the
             // items first, as the withdraw handler does.
-            OleDbDataReader myDataReader = myAcessClass.getDataReader("select XName,XRelation,Time_Start,Time_End,ID from tb_06_XWBL where AnJianID='" + txt_ShiBieHao.Text.Replace("'", "''") + "'");
+            using (OleDbDataReader myDataReader = myAcessClass.getDataReader("select XName,XRelation,Time_Start,Time_End,ID from tb_06_XWBL where AnJianID='" + txt_ShiBieHao.Text.Replace("'", "''") + "'"))
             while (myDataReader.Read())
             {
                 ListViewItem lv = new ListViewItem();
@@ -236,7 +236,6 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
                 lv.SubItems.Add(myDataReader["ID"].ToString());
                 mylistView.Items.Add(lv);//向ListView中添加项
             }
-            myDataReader.Dispose();
         }
         private void Sut_Add_DangShiR_Click(object sender, EventArgs e)
         {

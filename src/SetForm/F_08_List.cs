@@ -72,7 +72,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         }//"F_08List"窗体加载时执行的动作
         public void setDataTomyListView()
         {
-            OleDbDataReader mydatareader = myAcessClass.getDataReader("select DangShiRen,ShiJian,MingCheng,Num,ID from tb_08_FeiChanPinYangPinCYJL where AnJianID='" + SqlText(this.txt_ShiBieHao.Text) + "'");
+            using (OleDbDataReader mydatareader = myAcessClass.getDataReader("select DangShiRen,ShiJian,MingCheng,Num,ID from tb_08_FeiChanPinYangPinCYJL where AnJianID='" + SqlText(this.txt_ShiBieHao.Text) + "'"))
             while (mydatareader.Read())
             {
                 ListViewItem li = new ListViewItem();
@@ -85,7 +85,6 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
                 li.SubItems.Add(mydatareader["ID"].ToString());
                 mylistView.Items.Add(li);
             }
-            mydatareader.Dispose();
         }//给mylistView赋值
 
         //添加文书
