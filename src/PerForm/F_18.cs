@@ -100,9 +100,9 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
 
                     // Testing lab is copied from the matching tb_17 record. With no match the box
                     // stays as it was.
-                    object iNum1 = myAcessClass.ExecuteScalar("select BeiWeiTuoDanWei from tb_17_JiShuJianDingWTS where AnJianID ='" + Esc(txt_ShiBieHao.Text) + "'");
-                    if (iNum1 != null)
-                        S_3.Text = iNum1.ToString().Trim();//被委托单位
+                    object myBeiWeiTuoDanWei = myAcessClass.ExecuteScalar("select BeiWeiTuoDanWei from tb_17_JiShuJianDingWTS where AnJianID ='" + Esc(txt_ShiBieHao.Text) + "'");
+                    if (myBeiWeiTuoDanWei != null)
+                        S_3.Text = myBeiWeiTuoDanWei.ToString().Trim();//被委托单位
 
                     System.Data.OleDb.OleDbDataReader objReader = myAcessClass.getDataReader("select top 1 BianHao from tb_18_JianYanJieGuoGZS where BianHao like '" + DateTime.Now.Year.ToString() + "%' and len(AnJianID)=36 order by BianHao desc");
 

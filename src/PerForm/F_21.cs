@@ -72,8 +72,8 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             {
                 S_1.Text = Tag.ToString().Split('|')[2];
 
-                object Vadress = myAcessClass.ExecuteScalar("select JiGuanQuanCheng from tb_BaseSetting ");
-                S_3.Text = Vadress.ToString().Trim();
+                object myJiGuanQuanCheng = myAcessClass.ExecuteScalar("select JiGuanQuanCheng from tb_BaseSetting ");
+                S_3.Text = myJiGuanQuanCheng.ToString().Trim();
 
                 // Withdrawn records have "-CeXiao" appended to their 36-character AnJianID, so the
                 // length test keeps them out of numbering.

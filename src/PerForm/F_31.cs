@@ -146,16 +146,16 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                             "','" + EscapeSql(S_2.Text) + "'," + XiaoHui.Checked + "," + YiJiao.Checked + "," + ShangJiao.Checked + "," + PaiMai.Checked + "," + HangJianJu.Text + ")";
                         if (myAcessClass.ins_upd_delDB(mySaveStr))
                         {
-                            string myMes = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + txt_ShiBieHao.Text + "'").ToString();
+                            string myWenShuList = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + txt_ShiBieHao.Text + "'").ToString();
                             string[] MyList = new string[39];
-                            MyList = myMes.Split(',');
+                            MyList = myWenShuList.Split(',');
                             MyList[32] = "1";
-                            string mNewMes = MyList[0];
+                            string strNew = MyList[0];
                             for (int i = 1; i < 39; i++)
                             {
-                                mNewMes = mNewMes + "," + MyList[i];
+                                strNew = strNew + "," + MyList[i];
                             }
-                            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + mNewMes + "' where DangShiRen_ID={" + txt_ShiBieHao.Text + "}"))
+                            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + strNew + "' where DangShiRen_ID={" + txt_ShiBieHao.Text + "}"))
                             {
                                 this.Text = this.Text.Replace("新增", "编辑");
                                 btn_CheXiao.Enabled = true;
@@ -209,16 +209,16 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
                         "' where AnJianID='" + txt_ShiBieHao.Text + "'";
                 if (myAcessClass.ins_upd_delDB(mySaveStrSub))
                 {
-                    string myMes = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + txt_ShiBieHao.Text + "'").ToString();
+                    string myWenShuList = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + txt_ShiBieHao.Text + "'").ToString();
                     string[] MyList = new string[39];
-                    MyList = myMes.Split(',');
+                    MyList = myWenShuList.Split(',');
                     MyList[32] = "0";
-                    string mNewMes = MyList[0];
+                    string strNew = MyList[0];
                     for (int i = 1; i < 39; i++)
                     {
-                        mNewMes = mNewMes + "," + MyList[i];
+                        strNew = strNew + "," + MyList[i];
                     }
-                    if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + mNewMes + "' where DangShiRen_ID={" + txt_ShiBieHao.Text + "}"))
+                    if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + strNew + "' where DangShiRen_ID={" + txt_ShiBieHao.Text + "}"))
                     {
                         MessageBox.Show("撤销成功！即将回到主窗体！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -235,9 +235,9 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
         /// <param name="e"></param>
         private void Sut_Prt_Click_1(object sender, EventArgs e)
         {
-            餐饮服务食品安全处罚文书制作与管理系统.SetForm.F_MuBan m_prop = new SetForm.F_MuBan();
-            m_prop.Tag = this.Text.Split('-')[0].Trim();
-            m_prop.ShowDialog();
+            餐饮服务食品安全处罚文书制作与管理系统.SetForm.F_MuBan frm = new SetForm.F_MuBan();
+            frm.Tag = this.Text.Split('-')[0].Trim();
+            frm.ShowDialog();
         }
 
         #region 文本框右键菜单

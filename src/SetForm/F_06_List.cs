@@ -239,27 +239,27 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         }
         private void Sut_Add_DangShiR_Click(object sender, EventArgs e)
         {
-            string Xname = "", Sex = "", Age = "", Republic = "", Nation = "", Adress = "", PhoneNO = "", JobTitle = "", Zhidao = "";
+            string Xname = "", Sex = "", Age = "", IDCardNO = "", Nation = "", Adress = "", PhoneNO = "", JobTitle = "", DanWei = "";
             if (this.MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "法人") 
             {
                 Xname = this.MyF_MainFile.S_2.Text;
                 Sex = this.MyF_MainFile.S_3.Text;
                 Age = this.MyF_MainFile.S_4.Text;
-                Republic = this.MyF_MainFile.S_5.Text;
+                IDCardNO = this.MyF_MainFile.S_5.Text;
                 Nation = this.MyF_MainFile.S_6.Text;
                 PhoneNO = this.MyF_MainFile.S_7.Text;
                 Adress = this.MyF_MainFile.S_8.Text;
                 JobTitle = this.MyF_MainFile.S_9.Text;
                 // Only the legal-person tab supplies this field. For a natural person it is sent
                 // empty.
-                Zhidao = this.MyF_MainFile.S_0.Text;
+                DanWei = this.MyF_MainFile.S_0.Text;
             }
             else if (this.MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "自然人") 
             {
                 Xname = this.MyF_MainFile.S_10.Text;
                 Sex = this.MyF_MainFile.S_11.Text;
                 Age = this.MyF_MainFile.S_12.Text;
-                Republic = this.MyF_MainFile.S_13.Text;
+                IDCardNO = this.MyF_MainFile.S_13.Text;
                 Nation = this.MyF_MainFile.S_14.Text;
                 PhoneNO = this.MyF_MainFile.S_15.Text;
                 Adress = this.MyF_MainFile.S_16.Text;
@@ -268,7 +268,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             F_06 myF_06 = new 餐饮服务食品安全处罚文书制作与管理系统.PerForm.F_06(this);
             // F_06 reads this '|'-separated Tag: case ID, mode text, then eleven party fields. Any
             // field containing '|' would shift the fields after it.
-            myF_06.Tag = txt_ShiBieHao.Text + "|新增当事人询问笔录|" + Xname+"|"+Sex+"|"+Age+"|"+Republic+"|"+Nation+"|"+PhoneNO+"|"+Adress+"|"+JobTitle+"|"+Zhidao;
+            myF_06.Tag = txt_ShiBieHao.Text + "|新增当事人询问笔录|" + Xname+"|"+Sex+"|"+Age+"|"+IDCardNO+"|"+Nation+"|"+PhoneNO+"|"+Adress+"|"+JobTitle+"|"+DanWei;
             myF_06.ShowDialog();
         }
 
@@ -363,11 +363,11 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             
             // Keeps the main grid's current row index before the refresh, then selects that row's
             // second cell again. This expects the refreshed grid to still have that row.
-            int rolNum = this.MyF_MainFile.dgv.CurrentCell.RowIndex;
+            int rowNum = this.MyF_MainFile.dgv.CurrentCell.RowIndex;
             // Calls the main window's tab handler directly so it reloads its data after the list
             // changes.
             this.MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            this.MyF_MainFile.dgv.Rows[rolNum].Cells[1].Selected = true;
+            this.MyF_MainFile.dgv.Rows[rowNum].Cells[1].Selected = true;
         }
     }
 }

@@ -90,25 +90,25 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         //添加文书
         private void Sut_Add_DangShiR_Click(object sender, EventArgs e)
         {
-            // Two party values are taken from the main window according to the selected tab. Any
-            // other tab leaves both empty.
+            // The party name and address are taken from the main window according to the selected
+            // tab. Any other tab leaves both empty.
             string DanWeiMingChen="";
-            string DanWeiMingChen2="";
+            string DanWeiDiZhi="";
             if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "法人")
             {
                 DanWeiMingChen = MyF_MainFile.S_0.Text;
-                DanWeiMingChen2 = MyF_MainFile.S_1.Text;
+                DanWeiDiZhi = MyF_MainFile.S_1.Text;
             }
             else if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "自然人")
             {
                 DanWeiMingChen = MyF_MainFile.S_10.Text;
-                DanWeiMingChen2 = MyF_MainFile.S_18.Text;
+                DanWeiDiZhi = MyF_MainFile.S_18.Text;
             }
-            F_08 myF_10 = new F_08(this);
-            // The editor receives "caseId|新增|name|name2" here, whereas edit mode sends
+            F_08 myF_08 = new F_08(this);
+            // The editor receives "caseId|新增|name|address" here, whereas edit mode sends
             // "caseId|编辑|recordId".
-            myF_10.Tag = this.txt_ShiBieHao.Text + "|新增|" + DanWeiMingChen+"|"+DanWeiMingChen2;
-            myF_10.ShowDialog();// 以模态方式打开F_08窗口
+            myF_08.Tag = this.txt_ShiBieHao.Text + "|新增|" + DanWeiMingChen+"|"+DanWeiDiZhi;
+            myF_08.ShowDialog();// 以模态方式打开F_08窗口
         }//添加按钮的Click事件
 
         //退出按钮
@@ -144,10 +144,10 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             {
                 if (mylistView.SelectedItems.Count > 0)
                 {
-                    F_08 myF_10 = new F_08(this);
+                    F_08 myF_08 = new F_08(this);
                     // Editing identifies the record by the ID in the hidden fifth column.
-                    myF_10.Tag = this.txt_ShiBieHao.Text + "|编辑|" +mylistView.SelectedItems[0].SubItems[4].Text;
-                    myF_10.ShowDialog();//以模态方式打开F_08窗口
+                    myF_08.Tag = this.txt_ShiBieHao.Text + "|编辑|" +mylistView.SelectedItems[0].SubItems[4].Text;
+                    myF_08.ShowDialog();//以模态方式打开F_08窗口
                 }
                 else
                 {
@@ -169,24 +169,24 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         private void F_08_List_FormClosed(object sender, FormClosedEventArgs e)
         {
             //修改数据库中使用过文书记录，以免被重复使用
-            string dangshijilu = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + SqlText(this.txt_ShiBieHao.Text) + "'").ToString();
-            string[] STR_GuiGe = new string[39];
-            STR_GuiGe = dangshijilu.Split(new Char[] { ',' });
+            string myWenShuList = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + SqlText(this.txt_ShiBieHao.Text) + "'").ToString();
+            string[] myWenShuLists = new string[39];
+            myWenShuLists = myWenShuList.Split(new Char[] { ',' });
             if (mylistView.Items.Count != 0)
             {
                 // Position 9 of the 39-position WenShuList is this form's flag: "1" if any
                 // sampling record is listed at close and "0" otherwise.
-                STR_GuiGe[9] = "1";
+                myWenShuLists[9] = "1";
             }
-            else { STR_GuiGe[9] = "0"; }
-            string jb = STR_GuiGe[0];
+            else { myWenShuLists[9] = "0"; }
+            string strNew = myWenShuLists[0];
             // The flags are rejoined as exactly 39 comma-separated values so that the other forms'
             // positions keep their indexes.
             for (int q = 1; q < 39; q++)
             {
-                jb = jb + "," + STR_GuiGe[q];
+                strNew = strNew + "," + myWenShuLists[q];
             }
-            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + SqlText(jb) + "' where DangShiRen_ID={" + this.txt_ShiBieHao.Text + "}"))
+            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + SqlText(strNew) + "' where DangShiRen_ID={" + this.txt_ShiBieHao.Text + "}"))
             {
                 MessageBox.Show("将刷新已使用文书列表！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

@@ -165,24 +165,24 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
         private void F_10_List_FormClosed(object sender, FormClosedEventArgs e)
         {
             //修改数据库中使用过文书记录，以免被重复使用
-            string dangshijilu = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + SqlText(this.txt_ShiBieHao.Text) + "'").ToString();
-            string[] STR_GuiGe = new string[39];
-            STR_GuiGe = dangshijilu.Split(new Char[] { ',' });
+            string myWenShuList = myAcessClass.ExecuteScalar("select WenShuList from tb_DangShiRen where DangShiRen_ID='" + SqlText(this.txt_ShiBieHao.Text) + "'").ToString();
+            string[] myWenShuLists = new string[39];
+            myWenShuLists = myWenShuList.Split(new Char[] { ',' });
             if (mylistView.Items.Count != 0)
             {
                 // Position 11 of WenShuList marks this notice type: "1" when at least one notice
                 // exists for the case and "0" when none do.
-                STR_GuiGe[11] = "1";
+                myWenShuLists[11] = "1";
             }
-            else { STR_GuiGe[11] = "0"; }
-            string jb=STR_GuiGe[0];
+            else { myWenShuLists[11] = "0"; }
+            string strNew=myWenShuLists[0];
             // The list is rebuilt from exactly 39 positions joined by commas. For example,
             // "0,0,...,0" with position 11 set becomes "0,...,1,...,0".
             for (int q = 1; q < 39; q++)
             {
-                jb = jb + "," + STR_GuiGe[q];
+                strNew = strNew + "," + myWenShuLists[q];
             }
-            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + SqlText(jb) + "' where DangShiRen_ID={" + this.txt_ShiBieHao.Text + "}"))
+            if (myAcessClass.ins_upd_delDB("update tb_DangShiRen set WenShuList='" + SqlText(strNew) + "' where DangShiRen_ID={" + this.txt_ShiBieHao.Text + "}"))
             {
                 MessageBox.Show("将刷新已使用文书列表！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

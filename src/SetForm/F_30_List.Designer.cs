@@ -211,9 +211,9 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm {
         private void mylistView_MouseDoubleClick(object sender, MouseEventArgs e) {
             if (mylistView.Items.Count > 0) {
                 if (mylistView.SelectedItems.Count > 0) {
-                    PerForm.F_30 myF30_2 = new PerForm.F_30(this);
-                    myF30_2.Tag = txt_ShiBieHao.Text + "|编辑|" + mylistView.SelectedItems[0].SubItems[1].Text;
-                    myF30_2.ShowDialog();
+                    PerForm.F_30 myF30 = new PerForm.F_30(this);
+                    myF30.Tag = txt_ShiBieHao.Text + "|编辑|" + mylistView.SelectedItems[0].SubItems[1].Text;
+                    myF30.ShowDialog();
                 } else {
                     MessageBox.Show("请先选择一个记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

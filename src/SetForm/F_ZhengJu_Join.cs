@@ -137,19 +137,19 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             int k = 1;
             // The foreach casts each checked item to string, so the list loader must fill it with
             // strings. Numbering follows the checked order in the list, starting at 1.
-            foreach (string i in this.cLBox_Member.CheckedItems)
+            foreach (string item in this.cLBox_Member.CheckedItems)
             {
                 if (str == string.Empty)
                 {
                     // The first entry gets a four-space indent and later ones a single space, e.g.
                     // "    1、A 2、B". With nothing checked, the target field is set to an empty
                     // string.
-                    str = "    " + k + "、" + i.ToString();
+                    str = "    " + k + "、" + item.ToString();
                     k = k + 1;
                 }
                 else if (str != string.Empty)
                 {
-                    str = str + " " + k + "、" + i.ToString();
+                    str = str + " " + k + "、" + item.ToString();
                     k = k + 1;
                 }
             }
