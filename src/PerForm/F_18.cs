@@ -132,7 +132,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // still exists after the reload.
             int n = MyF_MainFile.dgv.CurrentCell.RowIndex;
             MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            MyF_MainFile.dgv.Rows[n].Cells[1].Selected = true;
+            MyF_MainFile.dgv.Rows[n].Cells[(int)MyEnum.案卷Col.文号].Selected = true;
         }
 
         //打印预览事件

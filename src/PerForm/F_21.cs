@@ -101,7 +101,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.PerForm
             // constructor that sets MyF_MainFile and a current cell in its grid.
             int myIndex = MyF_MainFile.dgv.CurrentCell.RowIndex;
             MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            MyF_MainFile.dgv.Rows[myIndex].Cells[1].Selected = true;
+            MyF_MainFile.dgv.Rows[myIndex].Cells[(int)MyEnum.案卷Col.文号].Selected = true;
         }
         private void btn_preview_Click(object sender, EventArgs e)
         {

@@ -367,7 +367,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             // Calls the main window's tab handler directly so it reloads its data after the list
             // changes.
             this.MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            this.MyF_MainFile.dgv.Rows[rowNum].Cells[1].Selected = true;
+            this.MyF_MainFile.dgv.Rows[rowNum].Cells[(int)MyEnum.案卷Col.文号].Selected = true;
         }
     }
 }

@@ -200,7 +200,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             int rowselect = MyF_MainFile.dgv.CurrentCell.RowIndex;
 
             MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            MyF_MainFile.dgv.Rows[rowselect].Cells[1].Selected = true;
+            MyF_MainFile.dgv.Rows[rowselect].Cells[(int)MyEnum.案卷Col.文号].Selected = true;
         }
         #region 窗体的InitializeComponent() 
         protected override void Dispose(bool disposing)

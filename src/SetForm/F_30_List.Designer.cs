@@ -243,7 +243,7 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm {
             }
             int nRow = MyF_MainFile.dgv.CurrentCell.RowIndex;
             MyF_MainFile.tabCtr_DangShiR_SelectedIndexChanged(sender, e);
-            MyF_MainFile.dgv.Rows[nRow].Cells[1].Selected = true;
+            MyF_MainFile.dgv.Rows[nRow].Cells[(int)Class.MyEnum.案卷Col.文号].Selected = true;
         }
 
     }
