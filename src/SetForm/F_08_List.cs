@@ -94,12 +94,12 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             // tab. Any other tab leaves both empty.
             string DanWeiMingChen="";
             string DanWeiDiZhi="";
-            if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "法人")
+            if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "法人")
             {
                 DanWeiMingChen = MyF_MainFile.S_0.Text;
                 DanWeiDiZhi = MyF_MainFile.S_1.Text;
             }
-            else if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "自然人")
+            else if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "自然人")
             {
                 DanWeiMingChen = MyF_MainFile.S_10.Text;
                 DanWeiDiZhi = MyF_MainFile.S_18.Text;

@@ -110,11 +110,11 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
             string DanWeiMingChen="";
             // The party name follows the main window's selected party tab. Any tab other than
             // these two passes an empty name to the editor.
-            if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "法人")
+            if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "法人")
             {
                 DanWeiMingChen = MyF_MainFile.S_0.Text;
             }
-            else if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text.ToString() == "自然人")
+            else if (MyF_MainFile.tabCtr_DangShiR.SelectedTab.Text == "自然人")
             {
                 DanWeiMingChen = MyF_MainFile.S_10.Text;
             }

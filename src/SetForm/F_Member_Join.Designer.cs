@@ -156,11 +156,11 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm {
             string xcMemberS = "";
             foreach (string s_temp in cLBox_Member.CheckedItems) {
                 if (xcMemberS == string.Empty) {
-                    xcMemberS = s_temp.ToString();
+                    xcMemberS = s_temp;
                     continue;
                 }
                 if (xcMemberS != string.Empty) {
-                    xcMemberS = xcMemberS + "、" + s_temp.ToString();
+                    xcMemberS = xcMemberS + "、" + s_temp;
                     continue;
                 }
             }

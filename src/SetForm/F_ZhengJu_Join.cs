@@ -144,12 +144,12 @@ namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
                     // The first entry gets a four-space indent and later ones a single space, e.g.
                     // "    1、A 2、B". With nothing checked, the target field is set to an empty
                     // string.
-                    str = "    " + k + "、" + item.ToString();
+                    str = "    " + k + "、" + item;
                     k = k + 1;
                 }
                 else if (str != string.Empty)
                 {
-                    str = str + " " + k + "、" + item.ToString();
+                    str = str + " " + k + "、" + item;
                     k = k + 1;
                 }
             }
