@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using 餐饮服务食品安全处罚文书制作与管理系统.Class;
-using System.Data.SqlClient;
 using System.Data.OleDb;
 using 餐饮服务食品安全处罚文书制作与管理系统.PerForm;
 namespace 餐饮服务食品安全处罚文书制作与管理系统.SetForm
